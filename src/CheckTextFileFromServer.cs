@@ -7,6 +7,8 @@ public class CheckTextFileFromServer : MonoBehaviour {
 
 	public static string URLGame;
 
+	public string URLTextFile = "https://files.example/recovery/tho/candyfever.txt";
+
 	public void Start()
 	{
 		StartCoroutine (Check ());
@@ -14,7 +16,7 @@ public class CheckTextFileFromServer : MonoBehaviour {
 
 	IEnumerator Check()
 	{
-		WWW w = new WWW("https://files.example/recovery/tho/candyfever.txt");
+		WWW w = new WWW(URLTextFile);
 		yield return w;
 
 		if (w.error != null)
@@ -25,8 +27,7 @@ public class CheckTextFileFromServer : MonoBehaviour {
 		{
 			Debug.Log("Found ... ==>" + w.text + "<==");
 
-			string fileContents = w.text;
-			// Splitting only on '\n' leaves a trailing '\r' on lines of CRLF files.
+			string fileContents = w.text.Replace ("\r", "");
 			string[] linesInFile = fileContents.Split("\n" [0]);
 			foreach (string line in linesInFile)
 			{
