@@ -28,7 +28,7 @@ public class CheckTextFileFromServer : MonoBehaviour {
 			Debug.Log("Found ... ==>" + w.text + "<==");
 
 			string fileContents = w.text.Replace ("\r", "");
-			string[] linesInFile = fileContents.Split("\n" [0]);
+			string[] linesInFile = fileContents.Split('\n');
 			foreach (string line in linesInFile)
 			{
 				Debug.Log("!" + line + "!");
